@@ -1,0 +1,115 @@
+using System;
+using System.IO;
+using System.Collections;
+using System.Text;
+
+namespace SELVILIX.CM4.Language {
+	/// <summary>
+	/// Loads every section in fixed file order; each section is an int count followed by that many
+	/// records.
+	/// </summary>
+	public class LangDB {
+		byte[] header;
+		
+		public Hashtable cities;
+		public Hashtable clubs;
+		public Hashtable continents;
+		public Hashtable injuries;
+		public Hashtable countries;
+		public Hashtable awards;
+		public Hashtable stadiums;
+		public Hashtable stages;
+		public Hashtable competitions;
+		public Hashtable media;
+		public ArrayList unknown;
+
+		public LangDB( string path ) {
+			try {
+				FileStream file = new FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+				int i;
+				// Unicode encoding makes ReadChars take two bytes per char, which every record's
+				// length prefix depends on.
+				BinaryReader r = new BinaryReader(file, Encoding.Unicode);
+				// The fixed 173-byte header is kept but never interpreted; the first section count
+				// follows it directly.
+				header = r.ReadBytes(173);
+				
+				int x = r.ReadInt32();
+				// The count is only a capacity hint; a negative count throws
+				// ArgumentOutOfRangeException before any record is read.
+				cities = new Hashtable(x);
+				for (i=0; i<x; i++) {
+					CityName cn = new CityName( r, r.BaseStream.Position );
+					// Hashtable.Add throws on a duplicate id, which aborts the whole load.
+					cities.Add(cn.id, cn);	
+				}
+				x = r.ReadInt32();
+				clubs = new Hashtable(x);
+				for (i=0; i<x; i++) {
+					ClubName cn = new ClubName( r, r.BaseStream.Position );
+					clubs.Add(cn.id, cn);	
+				}
+				x = r.ReadInt32();
+				continents = new Hashtable(x);
+				for (i=0; i<x; i++) {
+					ContinentName cn = new ContinentName( r, r.BaseStream.Position );
+					continents.Add(cn.id, cn);	
+				}
+				x = r.ReadInt32();
+				injuries = new Hashtable(x);
+				for (i=0; i<x; i++) {
+					InjuryName cn = new InjuryName( r, r.BaseStream.Position );
+					injuries.Add(cn.id, cn);	
+				}
+				x = r.ReadInt32();
+				countries = new Hashtable(x);
+				for (i=0; i<x; i++) {
+					NationName cn = new NationName( r, r.BaseStream.Position );
+					countries.Add(cn.id, cn);	
+				}
+				x = r.ReadInt32();
+				awards = new Hashtable(x);
+				for (i=0; i<x; i++) {
+					AwardName cn = new AwardName( r, r.BaseStream.Position );
+					awards.Add(cn.id, cn);	
+				}
+				x = r.ReadInt32();
+				stadiums = new Hashtable(x);
+				for (i=0; i<x; i++) {
+					StadiumName cn = new StadiumName( r, r.BaseStream.Position );
+					stadiums.Add(cn.id, cn);	
+				}
+				x = r.ReadInt32();
+				stages = new Hashtable(x);
+				for (i=0; i<x; i++) {
+					CompetitionStageName cn = new CompetitionStageName( r, r.BaseStream.Position );
+					stages.Add(cn.id, cn);	
+				}
+				x = r.ReadInt32();
+				competitions = new Hashtable(x);
+				for (i=0; i<x; i++) {
+					CompetitionName cn = new CompetitionName( r, r.BaseStream.Position );
+					competitions.Add(cn.id, cn);	
+				}
+				// Four bytes come between the competitions and the six-byte records; they must be
+				// skipped to reach that count.
+				r.ReadBytes(4);
+				x = r.ReadInt32();
+				unknown = new ArrayList(x);
+				for (i=0; i<x; i++) {
+					Unknown u = new Unknown( r, r.BaseStream.Position );
+					unknown.Add(u);	
+				}
+				x = r.ReadInt32();
+				media = new Hashtable(x);
+				for (i=0; i<x; i++) {
+					MediaName cn = new MediaName( r, r.BaseStream.Position );
+					media.Add(cn.id, cn);	
+				}
+			}
+			catch (Exception e) {
+				throw e;
+			}
+		}
+	}
+}
