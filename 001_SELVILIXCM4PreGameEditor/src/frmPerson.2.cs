@@ -32,7 +32,8 @@ namespace SELVILIX.CM4.PreGameEditor
 			cbPlayerNationality.DisplayMember="Name";
 			cbPlayerNationality.ValueMember="Key";
 
-			// job types
+			// job types; the dialog is initialised again on Load, so the list is emptied first
+			jobDescriptions.Clear();
 			jobDescriptions.Add(new DropDownListItem("Assistant Manager",20));
 			// Keys are the JobDescription values: the Key is cast to JobDescription on OK and the
 			// person's job is cast to int to select it here, so each number must match an enum
@@ -145,9 +146,7 @@ namespace SELVILIX.CM4.PreGameEditor
 					pSlot=1;
 				}
 				
-				// The nation name always comes from slot 0, even when the wage and end date come
-				// from slot pSlot.
-				txtNationContractClub.Text=m_person.Contracts[0].Nation.Name;
+				txtNationContractClub.Text=m_person.Contracts[pSlot].Nation.Name;
 				cbNationContractJob.SelectedValue=(int)m_person.NationalJob;
 				numNationContractEstimatedWage.Value=m_person.Contracts[pSlot].Wage;
 				dateNationContractDateJoined.Value=m_person.NationalJobStarted.DateTime;
@@ -318,7 +317,7 @@ namespace SELVILIX.CM4.PreGameEditor
 			{
 				m_person.ClubJob=(JobDescription)cbClubContractJob.SelectedValue;
 				m_person.Contracts[0].Wage=(int)numClubContractWage.Value;
-				m_person.Contracts[0].SquadNumber=(byte)numClubContractSquadNumber.Value;
+				m_person.Contracts[0].SquadNumber=(int)numClubContractSquadNumber.Value;
 				m_person.ClubJobStarted.DateTime=dateClubContractJoined.Value;
 				m_person.Contracts[0].EndDate.DateTime=dateClubContractEnd.Value;
 			}
@@ -459,9 +458,8 @@ namespace SELVILIX.CM4.PreGameEditor
 		// VALIDATION EVENT
 		private void NotInList(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			// Used as the Validating handler for the auto-complete combos: typed text that is not
-			// in the list is rejected by clearing the box to no selection instead of keeping focus
-			// there.
+			// Handles the auto-complete combos' NotInList event: typed text that is not in the list
+			// is rejected by clearing the box to no selection instead of keeping focus there.
 			MessageBox.Show("Sorry - you must choose an item from the list or nothing", "ComboBox Error", 
 				MessageBoxButtons.OK, MessageBoxIcon.Error);
 			((SELVILIX.Forms.AutoCompleteComboBox)sender).SelectedIndex=-1;

@@ -1,6 +1,6 @@
 namespace SELVILIX.CM4.PreGame
 {
-    using Language;
+    using SELVILIX.CM4.Language;
 
 	/// <summary>
 	/// Numbering starts at 1, so a stored 0 matches no named member.

@@ -350,7 +350,7 @@ namespace SELVILIX.CM4.PreGame
                 }
                 else
                 {
-                    throw (new CM4PreGameException("Home reputation must be between 0 and 200"));
+                    throw (new CM4PreGameException("Home reputation must be between 0 and 20"));
                 }
             }
         }

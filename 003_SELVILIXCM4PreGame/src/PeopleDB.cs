@@ -95,9 +95,8 @@ namespace SELVILIX.CM4.PreGame
         #region Methods
         public void Save(string path)
         {
-            // OpenOrCreate does not truncate. If the new content is shorter than the existing
-            // file, old trailing bytes remain after it.
-            FileStream s = new FileStream(path, FileMode.OpenOrCreate, FileAccess.Write);
+            // Create truncates an existing file, so a shorter save leaves no old bytes behind.
+            FileStream s = new FileStream(path, FileMode.Create, FileAccess.Write);
             BinaryWriter w = new BinaryWriter(s, Encoding.Unicode);
 
             // Header

@@ -4,7 +4,7 @@ using SELVILIX.CM4.Utility;
 
 namespace SELVILIX.CM4.PreGame
 {
-	using Language;
+	using SELVILIX.CM4.Language;
 
 	/// <summary>
 	/// Fixed-layout stadium record of 39 bytes: 1 + 4*3 + 18 + 4*4. Load and Write must keep the

@@ -200,7 +200,7 @@ namespace SELVILIX.CM4.Utility
 			get { return new DateTime(Year, Month, Day); }
 			set
 			{
-				day = (short)value.DayOfYear;
+				day = (short)(value.DayOfYear - 1);
 				year = (short)value.Year;
 			}			
 		}
@@ -257,9 +257,8 @@ namespace SELVILIX.CM4.Utility
 			
 			// find the substring
 			int index = strIn.IndexOf((char) 0x0);
-			// The string is returned as is when no null is found or when the null is the first
-			// character.
-			if( (index <1))
+			// The string is returned as is when no null is found.
+			if( (index <0))
 			{
 				return strIn;
 			}
