@@ -9,6 +9,10 @@ namespace SampleData
 {
 	public class SampleDataWriter
 	{
+		// The names that both lang_db.dat and server_db.dat hold.
+		static readonly string[] Clubs = { "Northport United", "Eastfield Rovers" };
+		static readonly string[] Nations = { "Northland", "Eastmark", "Southia" };
+
 		static void Main(string[] args)
 		{
 			if (args.Length != 1)
@@ -90,13 +94,12 @@ namespace SampleData
 					Str(w, i == 0 ? "Northport-on-Sea" : ""); w.Write((byte)0);
 				}
 
-				string[] clubs = { "Northport United", "Eastfield Rovers" };
-				w.Write(clubs.Length);
-				for (int i = 0; i < clubs.Length; i++)
+				w.Write(Clubs.Length);
+				for (int i = 0; i < Clubs.Length; i++)
 				{
 					w.Write(i);
-					Str(w, clubs[i]); w.Write((byte)0);
-					Str(w, clubs[i].Split(' ')[0]); w.Write((byte)0);
+					Str(w, Clubs[i]); w.Write((byte)0);
+					Str(w, Clubs[i].Split(' ')[0]); w.Write((byte)0);
 					Str(w, i == 0 ? "The Gulls" : ""); w.Write((byte)0);
 					Str(w, ""); w.Write((byte)0);
 					Str(w, i == 0 ? "United" : "");
@@ -120,15 +123,14 @@ namespace SampleData
 				Str(w, "Hamstring Strain"); w.Write((byte)0);
 				Str(w, ""); w.Write((byte)0);
 
-				string[] nations = { "Northland", "Eastmark", "Southia" };
-				w.Write(nations.Length);
-				for (int i = 0; i < nations.Length; i++)
+				w.Write(Nations.Length);
+				for (int i = 0; i < Nations.Length; i++)
 				{
 					w.Write(i);
-					Str(w, nations[i]); w.Write((byte)0);
-					Str(w, nations[i].Substring(0, 5)); w.Write((byte)0);
-					Str(w, nations[i].Substring(0, 3).ToUpper());
-					Str(w, nations[i] + "ers"); w.Write((byte)0);
+					Str(w, Nations[i]); w.Write((byte)0);
+					Str(w, Nations[i].Substring(0, 5)); w.Write((byte)0);
+					Str(w, Nations[i].Substring(0, 3).ToUpper());
+					Str(w, Nations[i] + "ers"); w.Write((byte)0);
 				}
 
 				w.Write(1);
@@ -262,7 +264,6 @@ namespace SampleData
 				Fill(w, 13, 150);
 				KeyId(w, 0);
 
-				string[] nations = { "Northland", "Eastmark", "Southia" };
 				w.Write(3);
 				for (int i = 0; i < 3; i++)
 				{
@@ -270,8 +271,8 @@ namespace SampleData
 					w.Write((byte)1);
 					w.Write(i);
 					Fill(w, 4, 130 + i);
-					Str(w, nations[i]);
-					Str(w, nations[i].Substring(0, 5));
+					Str(w, Nations[i]);
+					Str(w, Nations[i].Substring(0, 5));
 					w.Write((byte)1);
 					Colours(w);
 					w.Write((byte)1);
@@ -364,7 +365,6 @@ namespace SampleData
 		// club 1; club 1 has none of them and dislikes person 0.
 		static void WriteClubs(BinaryWriter w)
 		{
-			string[] names = { "Northport United", "Eastfield Rovers" };
 			w.Write(2);
 			for (int i = 0; i < 2; i++)
 			{
@@ -406,8 +406,8 @@ namespace SampleData
 					w.Write(100 * i + j);
 				w.Write((short)(40 + i));
 				w.Write((byte)0);
-				Str(w, names[i]);
-				Str(w, names[i].Split(' ')[0]);
+				Str(w, Clubs[i]);
+				Str(w, Clubs[i].Split(' ')[0]);
 				w.Write((byte)1);
 				Colours(w);
 				w.Write((byte)1);
