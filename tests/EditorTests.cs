@@ -33,11 +33,6 @@ public class EditorTests
 		return dialog;
 	}
 
-	static T Control<T>(frmPerson dialog, string name)
-	{
-		return Sample.Field<T>(dialog, name);
-	}
-
 	[Fact]
 	public void StartListsAllPeopleSortedByFullName()
 	{
@@ -58,20 +53,20 @@ public class EditorTests
 		Person varga = Listed(main, 0);
 		frmPerson dialog = Open(varga);
 
-		Assert.Equal(9m, Control<NumericUpDown>(dialog, "numAcc").Value);
-		Assert.Equal(3m, Control<NumericUpDown>(dialog, "numMenAdapt").Value);
-		Assert.Equal("Northland", Control<ComboBox>(dialog, "cbPlayerNationality").Text);
-		Assert.Equal("Northport", Control<ComboBox>(dialog, "cbPlayerCity").Text);
-		Assert.Equal("Northport United", Control<TextBox>(dialog, "txtClubContractClub").Text);
-		Assert.Equal("Northland", Control<TextBox>(dialog, "txtNationContractClub").Text);
-		Assert.Equal(13, Control<ComboBox>(dialog, "cbClubContractJob").Items.Count);
-		Assert.Equal(13, Control<ComboBox>(dialog, "cbNationContractJob").Items.Count);
+		Assert.Equal(9m, Sample.Field<NumericUpDown>(dialog, "numAcc").Value);
+		Assert.Equal(3m, Sample.Field<NumericUpDown>(dialog, "numMenAdapt").Value);
+		Assert.Equal("Northland", Sample.Field<ComboBox>(dialog, "cbPlayerNationality").Text);
+		Assert.Equal("Northport", Sample.Field<ComboBox>(dialog, "cbPlayerCity").Text);
+		Assert.Equal("Northport United", Sample.Field<TextBox>(dialog, "txtClubContractClub").Text);
+		Assert.Equal("Northland", Sample.Field<TextBox>(dialog, "txtNationContractClub").Text);
+		Assert.Equal(13, Sample.Field<ComboBox>(dialog, "cbClubContractJob").Items.Count);
+		Assert.Equal(13, Sample.Field<ComboBox>(dialog, "cbNationContractJob").Items.Count);
 
-		Control<NumericUpDown>(dialog, "numAcc").Value = 20;
-		Control<NumericUpDown>(dialog, "numMenAdapt").Value = 19;
-		Control<ComboBox>(dialog, "cbPlayerNationality").SelectedIndex = 1;
-		Control<NumericUpDown>(dialog, "numClubContractWage").Value = 15000;
-		Control<Button>(dialog, "btnOK").PerformClick();
+		Sample.Field<NumericUpDown>(dialog, "numAcc").Value = 20;
+		Sample.Field<NumericUpDown>(dialog, "numMenAdapt").Value = 19;
+		Sample.Field<ComboBox>(dialog, "cbPlayerNationality").SelectedIndex = 1;
+		Sample.Field<NumericUpDown>(dialog, "numClubContractWage").Value = 15000;
+		Sample.Field<Button>(dialog, "btnOK").PerformClick();
 		main.Close();
 
 		Assert.Equal(20, varga.PlayerAttributes.PlayerStats.Acceleration);
@@ -87,14 +82,14 @@ public class EditorTests
 		frmMain main = Start(Sample.Folder());
 		Person varga = Listed(main, 0);
 		frmPerson dialog = Open(varga);
-		Control<NumericUpDown>(dialog, "numAcc").Value = 20;
-		Control<Button>(dialog, "btnCancel").PerformClick();
+		Sample.Field<NumericUpDown>(dialog, "numAcc").Value = 20;
+		Sample.Field<Button>(dialog, "btnCancel").PerformClick();
 		Assert.Equal(9, varga.PlayerAttributes.PlayerStats.Acceleration);
 
 		Person lund = Listed(main, 1);
 		dialog = Open(lund);
-		Assert.Equal(-1m, Control<NumericUpDown>(dialog, "numClubContractSquadNumber").Value);
-		Control<Button>(dialog, "btnOK").PerformClick();
+		Assert.Equal(-1m, Sample.Field<NumericUpDown>(dialog, "numClubContractSquadNumber").Value);
+		Sample.Field<Button>(dialog, "btnOK").PerformClick();
 		main.Close();
 		Assert.Equal(-1, lund.Contracts[0].SquadNumber);
 	}
@@ -105,14 +100,14 @@ public class EditorTests
 		frmMain main = Start(Sample.Folder());
 		frmPerson manager = Open(Listed(main, 2));
 		frmPerson official = Open(Listed(main, 3));
-		TabControl.TabPageCollection managerPages = Control<TabControl>(manager, "tabPersonDialog").TabPages;
-		TabControl.TabPageCollection officialPages = Control<TabControl>(official, "tabPersonDialog").TabPages;
+		TabControl.TabPageCollection managerPages = Sample.Field<TabControl>(manager, "tabPersonDialog").TabPages;
+		TabControl.TabPageCollection officialPages = Sample.Field<TabControl>(official, "tabPersonDialog").TabPages;
 
-		Assert.False(managerPages.Contains(Control<TabPage>(manager, "tabPersonPlayer")));
-		Assert.False(managerPages.Contains(Control<TabPage>(manager, "tabPersonPlayer2")));
-		Assert.True(managerPages.Contains(Control<TabPage>(manager, "tabPersonNonPlayer")));
-		Assert.True(officialPages.Contains(Control<TabPage>(official, "tabPersonOfficial")));
-		Assert.False(officialPages.Contains(Control<TabPage>(official, "tabPersonNonPlayer")));
+		Assert.False(managerPages.Contains(Sample.Field<TabPage>(manager, "tabPersonPlayer")));
+		Assert.False(managerPages.Contains(Sample.Field<TabPage>(manager, "tabPersonPlayer2")));
+		Assert.True(managerPages.Contains(Sample.Field<TabPage>(manager, "tabPersonNonPlayer")));
+		Assert.True(officialPages.Contains(Sample.Field<TabPage>(official, "tabPersonOfficial")));
+		Assert.False(officialPages.Contains(Sample.Field<TabPage>(official, "tabPersonNonPlayer")));
 		manager.Close();
 		official.Close();
 		main.Close();
@@ -137,8 +132,8 @@ public class EditorTests
 				if (dialog == null || !dialog.Visible)
 					continue;
 				timer.Stop();
-				Control<NumericUpDown>(dialog, "numAcc").Value = 20;
-				Control<Button>(dialog, "btnOK").PerformClick();
+				Sample.Field<NumericUpDown>(dialog, "numAcc").Value = 20;
+				Sample.Field<Button>(dialog, "btnOK").PerformClick();
 				return;
 			}
 		};
