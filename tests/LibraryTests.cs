@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 using Xunit;
 using SELVILIX.CM4.Language;
 using SELVILIX.CM4.PreGame;
@@ -12,7 +13,8 @@ public class LibraryTests
 	[Fact]
 	public void OpenReadsTheFolderAndResolvesLinkedRecords()
 	{
-		PreGameData data = new PreGameData(Sample.Folder());
+		string folder = Sample.Folder();
+		PreGameData data = new PreGameData(folder);
 		ServerDB server = data.server_db;
 		Person varga = data.people_db.people[0];
 
@@ -43,6 +45,8 @@ public class LibraryTests
 		Assert.Equal(3, squad.Physios.GetPerson(0).Key);
 		Assert.Equal("Ferri, Paolo", squad.Manager.FullName);
 		Assert.Null(server.squads[1].Manager);
+		Assert.Null(server.squads[2].Stadium);
+		Assert.Null(server.squads[2].Manager);
 		Assert.Equal("Northern League", squad.Division.ToString());
 		Assert.Equal("Eastern Cup", squad.LastDivision.ToString());
 
@@ -62,6 +66,11 @@ public class LibraryTests
 		Assert.Equal("Northern League", award.Competition.ToString());
 		Assert.Equal("Borealia", award.Continent.Text.name);
 		Assert.Equal("Northland", award.Nation.Name);
+
+		NationName eastmark = (NationName)data.lang_db.countries[1];
+		Assert.Equal("EAS", eastmark.abbreviation);
+		Assert.Equal("Eastmarkers", eastmark.inhabitants);
+		File.Open(Path.Combine(folder, "lang_db.dat"), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
 	}
 
 	[Fact]
@@ -70,9 +79,11 @@ public class LibraryTests
 		string folder = Sample.Folder();
 		string copy = Sample.Folder();
 		File.Delete(Path.Combine(copy, "lang_db.dat"));
+		ProgressBar bar = new ProgressBar();
 
-		new PreGameData(folder).Save(copy);
+		new PreGameData(folder, bar).Save(copy, bar);
 
+		Assert.Equal(100, bar.Value);
 		Assert.Equal(File.ReadAllBytes(Path.Combine(folder, "server_db.dat")), File.ReadAllBytes(Path.Combine(copy, "server_db.dat")));
 		Assert.Equal(File.ReadAllBytes(Path.Combine(folder, "people_db.dat")), File.ReadAllBytes(Path.Combine(copy, "people_db.dat")));
 		Assert.False(File.Exists(Path.Combine(copy, "lang_db.dat")));
@@ -165,6 +176,7 @@ public class LibraryTests
 		Assert.Equal("1-Feb-1900", new CM4Date().ToString());
 		Assert.Equal("1-Mar-1900", new CM4Date(59, 1900).ToString());
 		Assert.Equal("29-Feb-2000", new CM4Date(59, 2000).ToString());
+		Assert.Equal("1-Oct-2000", new CM4Date(274, 2000).ToString());
 		Assert.Equal("31-Dec-2000", new CM4Date(365, 2000).ToString());
 		Assert.Equal(new DateTime(2004, 2, 29), new CM4Date(59, 2004).DateTime);
 

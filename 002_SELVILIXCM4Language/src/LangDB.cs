@@ -24,8 +24,8 @@ namespace SELVILIX.CM4.Language {
 		public ArrayList unknown;
 
 		public LangDB( string path ) {
+			FileStream file = new FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 			try {
-				FileStream file = new FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 				int i;
 				// Unicode encoding makes ReadChars take two bytes per char, which every record's
 				// length prefix depends on.
@@ -109,6 +109,9 @@ namespace SELVILIX.CM4.Language {
 			}
 			catch (Exception e) {
 				throw e;
+			}
+			finally {
+				file.Close();
 			}
 		}
 	}

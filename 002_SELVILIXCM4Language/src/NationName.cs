@@ -35,6 +35,7 @@ namespace SELVILIX.CM4.Language {
 				abbreviation = new string( r.ReadChars( l ) );
 				r.ReadBytes(2);
 			}
+			r.ReadByte();
 			l = r.ReadInt32();
 			if (l > 0) {
 				inhabitants = new string( r.ReadChars( l ) );

@@ -669,12 +669,15 @@ namespace SELVILIX.CM4.PreGame
                 con.Write(w);
 
             // The flag is written back as it was read, so a stored value other than 1 is
-            // preserved. Load only reads the array when the flag is exactly 1.
+            // preserved. Load only reads the array when the flag is exactly 1, and so does Write.
             if (ar1_flag > 0)
             {
                 w.Write(ar1_flag);
-                w.Write((byte)ar1.Length);
-                foreach (long al in ar1) w.Write(al);
+                if (ar1_flag == 1)
+                {
+                    w.Write((byte)ar1.Length);
+                    foreach (long al in ar1) w.Write(al);
+                }
             }
             else
                 w.Write((byte)0);

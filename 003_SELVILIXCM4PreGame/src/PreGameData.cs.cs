@@ -45,6 +45,7 @@ namespace SELVILIX.CM4.PreGame
 			{
 				_progress.Minimum = 0;
 				_progress.Maximum = 100;
+				_progress.Value = 0;
 			}
 
 			_lang_db   = new LangDB(lang_path);
@@ -74,6 +75,7 @@ namespace SELVILIX.CM4.PreGame
 			{
 				_progress.Minimum = 0;
 				_progress.Maximum = 100;
+				_progress.Value = 0;
 			}
 
 			UpdateProgress(10);

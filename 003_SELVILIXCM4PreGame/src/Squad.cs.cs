@@ -43,8 +43,8 @@ namespace SELVILIX.CM4.PreGame
 		public byte[] d;
 		public byte type;
 		
-		private int stadium_key;
-		private int manager_key;
+		private int stadium_key = -1;
+		private int manager_key = -1;
 		private int club_key;
 		
 		private PersonList physios;

@@ -136,7 +136,7 @@ namespace SELVILIX.CM4.Utility
 		/// <summary>
 		/// The leap table differs from February onward by one extra day.
 		/// </summary>
-		private static int[] DateConvLeap = new int[]{-1, 30, 59, 90, 120, 151, 181, 212, 243, 274, 304, 334, 365};
+		private static int[] DateConvLeap = new int[]{-1, 30, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334, 365};
 		private static string[] Months = new string[]{"Jan","Feb","Mar","Apr","May","Jun","Jul","Aug", "Sep","Oct","Nov","Dec"};
 		/// <summary>
 		/// Zero-based day of the year, as stored by the game.

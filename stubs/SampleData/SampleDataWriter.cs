@@ -129,7 +129,7 @@ namespace SampleData
 					w.Write(i);
 					Str(w, Nations[i]); w.Write((byte)0);
 					Str(w, Nations[i].Substring(0, 5)); w.Write((byte)0);
-					Str(w, Nations[i].Substring(0, 3).ToUpper());
+					Str(w, Nations[i].Substring(0, 3).ToUpper()); w.Write((byte)0);
 					Str(w, Nations[i] + "ers"); w.Write((byte)0);
 				}
 
