@@ -218,7 +218,7 @@ namespace SELVILIX.CM4.PreGame
             {
                 if (_pre_game_data != null && m_nation_id >= 0)
                 {
-                    return (Nation)_pre_game_data.server_db.nations[m_nation_id];
+                    return _pre_game_data.server_db.nations[m_nation_id];
                 }
                 else
                 {
@@ -233,7 +233,7 @@ namespace SELVILIX.CM4.PreGame
             {
                 if (_pre_game_data != null && m_nation_id >= 0)
                 {
-                    return ((Nation)_pre_game_data.server_db.nations[m_nation_id]).name;
+                    return _pre_game_data.server_db.nations[m_nation_id].name;
                 }
                 else
                 {

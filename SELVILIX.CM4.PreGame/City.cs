@@ -94,8 +94,7 @@ namespace SELVILIX.CM4.PreGame
                 {
                     return null;
                 }
-                return (Nation)
-                    _pre_game_data.server_db.nations[m_nation_key];
+                return _pre_game_data.server_db.nations[m_nation_key];
             }
         }
 
@@ -107,8 +106,7 @@ namespace SELVILIX.CM4.PreGame
                 {
                     return "";
                 }
-                return ((Nation)
-                    _pre_game_data.server_db.nations[m_nation_key]).name;
+                return _pre_game_data.server_db.nations[m_nation_key].name;
             }
         }
 

@@ -353,7 +353,7 @@ namespace SELVILIX.CM4.PreGame
             {
                 if (m_nation_key != -1)
                 {
-                    return (Nation)_pre_game_data.server_db.nations[m_nation_key];
+                    return _pre_game_data.server_db.nations[m_nation_key];
                 }
                 else
                 {
@@ -368,7 +368,7 @@ namespace SELVILIX.CM4.PreGame
             {
                 if (m_nation_key != -1)
                 {
-                    return ((Nation)_pre_game_data.server_db.nations[m_nation_key]).name;
+                    return _pre_game_data.server_db.nations[m_nation_key].name;
                 }
                 else
                 {
@@ -512,7 +512,7 @@ namespace SELVILIX.CM4.PreGame
                 SquadList _squadlist = new SquadList();
                 foreach (int squad in m_squad_key)
                 {
-                    _squadlist.Add((Squad)_pre_game_data.server_db.squads[squad]);
+                    _squadlist.Add(_pre_game_data.server_db.squads[squad]);
                 }
                 return _squadlist;
             }
@@ -541,7 +541,7 @@ namespace SELVILIX.CM4.PreGame
                 // Any negative chairman key means none.
                 if (m_chairman >= 0)
                 {
-                    return (Person)_pre_game_data.people_db.people.GetByKey(m_chairman);
+                    return _pre_game_data.people_db.people.GetByKey(m_chairman);
                 }
                 else
                 {

@@ -82,7 +82,7 @@ namespace SELVILIX.CM4.PreGame
                 }
                 else
                 {
-                    return (Nation)_pre_game_data.server_db.nations[m_nation_key];
+                    return _pre_game_data.server_db.nations[m_nation_key];
                 }
             }
         }
@@ -97,7 +97,7 @@ namespace SELVILIX.CM4.PreGame
                 }
                 else
                 {
-                    return ((Nation)_pre_game_data.server_db.nations[m_nation_key]).name;
+                    return _pre_game_data.server_db.nations[m_nation_key].name;
                 }
             }
         }

@@ -68,22 +68,22 @@ namespace SELVILIX.CM4.PreGame
             a = r.ReadBytes(125);
             // Each array length is stored as a single byte, so it holds at most 255 entries. Write
             // casts Length to byte, and a longer array would write a wrong count.
-            int count = (int)r.ReadByte();
+            int count = r.ReadByte();
             ar1 = new int[count];
             for (int i = 0; i < count; i++)
                 ar1[i] = r.ReadInt32();
             b = r.ReadBytes(4);
             name = CM4String.ReadString(r);
             shortname = CM4String.ReadString(r);
-            count = (int)r.ReadByte();
+            count = r.ReadByte();
             colours = new CM4ClubColours[count];
             for (int i = 0; i < count; i++)
                 colours[i] = new CM4ClubColours(new CM4Colour(r), new CM4Colour(r), new CM4Colour(r));
-            count = (int)r.ReadByte();
+            count = r.ReadByte();
             ar2 = new int[count];
             for (int i = 0; i < count; i++)
                 ar2[i] = r.ReadInt32();
-            count = (int)r.ReadByte();
+            count = r.ReadByte();
             ar3 = new long[count];
             for (int i = 0; i < count; i++)
                 ar3[i] = r.ReadInt64();

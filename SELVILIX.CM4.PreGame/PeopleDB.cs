@@ -443,12 +443,12 @@ namespace SELVILIX.CM4.PreGame
         /// Club and Nation is non-null.
         /// </summary>
         public Club Club { get { if (IsNational) return null; else return _pre_game_data.server_db.clubs[team_key] as Club; } }
-        public Nation Nation { get { if (IsNational) return _pre_game_data.server_db.nations[team_key] as Nation; else return null; } }
+        public Nation Nation { get { if (IsNational) return _pre_game_data.server_db.nations[team_key]; else return null; } }
         /// <summary>
         /// 255 on disk means no squad number and reads as -1. Setting -1 casts to 255, so the value
         /// round-trips.
         /// </summary>
-        public int SquadNumber { get { if (squadnumber == 255) { return -1; } else { return (int)squadnumber; } } set { squadnumber = (byte)value; } }
+        public int SquadNumber { get { if (squadnumber == 255) { return -1; } else { return squadnumber; } } set { squadnumber = (byte)value; } }
         public CM4Date EndDate { get { return enddate; } }
         public int Wage { get { return wage; } set { wage = value; } }
         #endregion
@@ -592,7 +592,7 @@ namespace SELVILIX.CM4.PreGame
             ar1_flag = r.ReadByte();
             if (ar1_flag == 1)
             {
-                int count = (int)r.ReadByte();
+                int count = r.ReadByte();
                 ar1 = new long[count];
                 for (int i = 0; i < count; i++)
                     ar1[i] = r.ReadInt64();
@@ -723,8 +723,8 @@ namespace SELVILIX.CM4.PreGame
         public City CityOfBirth { get { if (city_of_birth_key >= 0) return _pre_game_data.server_db.cities[city_of_birth_key] as City; return null; } set { if (value == null) { city_of_birth_key = -1; return; } city_of_birth_key = value.Key; } }
         public string CityOfBirthName { get { if (city_of_birth_key >= 0) return (_pre_game_data.server_db.cities[city_of_birth_key] as City).Name; return ""; } }
 
-        public Squad NationalSquad { get { if (national_squad_key >= 0) return _pre_game_data.server_db.squads[national_squad_key] as Squad; return null; } }
-        public Squad ClubSquad { get { if (club_squad_key >= 0) return _pre_game_data.server_db.squads[club_squad_key] as Squad; return null; } }
+        public Squad NationalSquad { get { if (national_squad_key >= 0) return _pre_game_data.server_db.squads[national_squad_key]; return null; } }
+        public Squad ClubSquad { get { if (club_squad_key >= 0) return _pre_game_data.server_db.squads[club_squad_key]; return null; } }
 
         public JobDescription NationalJob { get { return national_job_type; } set { national_job_type = value; } }
         public JobDescription ClubJob { get { return club_job_type; } set { club_job_type = value; } }

@@ -94,7 +94,7 @@ namespace SELVILIX.CM4.PreGame
                 if (value == null)
                     city_key = -1;
                 else
-                    city_key = (int)value.Key;            
+                    city_key = value.Key;            
             }
 		}
 

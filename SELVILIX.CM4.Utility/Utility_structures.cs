@@ -263,10 +263,7 @@ namespace SELVILIX.CM4.Utility
 				return strIn;
 			}
 			// truncate to only what is required
-			string sRet = (string)strIn.Remove(index, strIn.Length-index); 
-			
-			// return the new string
-			return sRet;
+			return strIn.Remove(index, strIn.Length-index);
 		}
 		public static string ReadString(BinaryReader r)	// wrap this in a catch for trapping the CM4StringException()
 		{
