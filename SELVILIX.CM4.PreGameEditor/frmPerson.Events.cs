@@ -34,22 +34,21 @@ namespace SELVILIX.CM4.PreGameEditor
 
 			// job types; the dialog is initialised again on Load, so the list is emptied first
 			jobDescriptions.Clear();
-			jobDescriptions.Add(new DropDownListItem("Assistant Manager",20));
+			jobDescriptions.Add(new DropDownListItem("Assistant Manager",(int)JobDescription.AssistantManager));
 			// Keys are the JobDescription values: the Key is cast to JobDescription on OK and the
-			// person's job is cast to int to select it here, so each number must match an enum
-			// member.
-			jobDescriptions.Add(new DropDownListItem("Chairman",4));
-			jobDescriptions.Add(new DropDownListItem("Coach",2));
-			jobDescriptions.Add(new DropDownListItem("Director Of Football",10));
-			jobDescriptions.Add(new DropDownListItem("General Manager",24));
-			jobDescriptions.Add(new DropDownListItem("Manager",16));
-			jobDescriptions.Add(new DropDownListItem("Managing Director",8));
-			jobDescriptions.Add(new DropDownListItem("Physio",12));
-			jobDescriptions.Add(new DropDownListItem("Player",1));
-			jobDescriptions.Add(new DropDownListItem("Player/Assistant Manager",21));
-			jobDescriptions.Add(new DropDownListItem("Player/Coach",3));
-			jobDescriptions.Add(new DropDownListItem("Player/Manager",17));
-			jobDescriptions.Add(new DropDownListItem("Scout",14));
+			// person's job is cast to int to select it here.
+			jobDescriptions.Add(new DropDownListItem("Chairman",(int)JobDescription.Chairman));
+			jobDescriptions.Add(new DropDownListItem("Coach",(int)JobDescription.Coach));
+			jobDescriptions.Add(new DropDownListItem("Director Of Football",(int)JobDescription.DirectorOfFootball));
+			jobDescriptions.Add(new DropDownListItem("General Manager",(int)JobDescription.GeneralManager));
+			jobDescriptions.Add(new DropDownListItem("Manager",(int)JobDescription.Manager));
+			jobDescriptions.Add(new DropDownListItem("Managing Director",(int)JobDescription.ManagingDirector));
+			jobDescriptions.Add(new DropDownListItem("Physio",(int)JobDescription.Physio));
+			jobDescriptions.Add(new DropDownListItem("Player",(int)JobDescription.Player));
+			jobDescriptions.Add(new DropDownListItem("Player/Assistant Manager",(int)JobDescription.PlayerAssistantManager));
+			jobDescriptions.Add(new DropDownListItem("Player/Coach",(int)JobDescription.PlayerCoach));
+			jobDescriptions.Add(new DropDownListItem("Player/Manager",(int)JobDescription.PlayerManager));
+			jobDescriptions.Add(new DropDownListItem("Scout",(int)JobDescription.Scout));
 			
 			// create all the In-game club contract job descriptions
 			cbClubContractJob.BindingContext=new BindingContext();
