@@ -34,75 +34,75 @@ namespace SELVILIX.CM4.Language {
 				// follows it directly.
 				header = r.ReadBytes(173);
 				
-				int x = r.ReadInt32();
+				int count = r.ReadInt32();
 				// The count is only a capacity hint; a negative count throws
 				// ArgumentOutOfRangeException before any record is read.
-				cities = new Hashtable(x);
-				for (i=0; i<x; i++) {
+				cities = new Hashtable(count);
+				for (i=0; i<count; i++) {
 					CityName cn = new CityName( r, r.BaseStream.Position );
 					// Hashtable.Add throws on a duplicate id, which aborts the whole load.
 					cities.Add(cn.id, cn);	
 				}
-				x = r.ReadInt32();
-				clubs = new Hashtable(x);
-				for (i=0; i<x; i++) {
+				count = r.ReadInt32();
+				clubs = new Hashtable(count);
+				for (i=0; i<count; i++) {
 					ClubName cn = new ClubName( r, r.BaseStream.Position );
 					clubs.Add(cn.id, cn);	
 				}
-				x = r.ReadInt32();
-				continents = new Hashtable(x);
-				for (i=0; i<x; i++) {
+				count = r.ReadInt32();
+				continents = new Hashtable(count);
+				for (i=0; i<count; i++) {
 					ContinentName cn = new ContinentName( r, r.BaseStream.Position );
 					continents.Add(cn.id, cn);	
 				}
-				x = r.ReadInt32();
-				injuries = new Hashtable(x);
-				for (i=0; i<x; i++) {
+				count = r.ReadInt32();
+				injuries = new Hashtable(count);
+				for (i=0; i<count; i++) {
 					InjuryName cn = new InjuryName( r, r.BaseStream.Position );
 					injuries.Add(cn.id, cn);	
 				}
-				x = r.ReadInt32();
-				countries = new Hashtable(x);
-				for (i=0; i<x; i++) {
+				count = r.ReadInt32();
+				countries = new Hashtable(count);
+				for (i=0; i<count; i++) {
 					NationName cn = new NationName( r, r.BaseStream.Position );
 					countries.Add(cn.id, cn);	
 				}
-				x = r.ReadInt32();
-				awards = new Hashtable(x);
-				for (i=0; i<x; i++) {
+				count = r.ReadInt32();
+				awards = new Hashtable(count);
+				for (i=0; i<count; i++) {
 					AwardName cn = new AwardName( r, r.BaseStream.Position );
 					awards.Add(cn.id, cn);	
 				}
-				x = r.ReadInt32();
-				stadiums = new Hashtable(x);
-				for (i=0; i<x; i++) {
+				count = r.ReadInt32();
+				stadiums = new Hashtable(count);
+				for (i=0; i<count; i++) {
 					StadiumName cn = new StadiumName( r, r.BaseStream.Position );
 					stadiums.Add(cn.id, cn);	
 				}
-				x = r.ReadInt32();
-				stages = new Hashtable(x);
-				for (i=0; i<x; i++) {
+				count = r.ReadInt32();
+				stages = new Hashtable(count);
+				for (i=0; i<count; i++) {
 					CompetitionStageName cn = new CompetitionStageName( r, r.BaseStream.Position );
 					stages.Add(cn.id, cn);	
 				}
-				x = r.ReadInt32();
-				competitions = new Hashtable(x);
-				for (i=0; i<x; i++) {
+				count = r.ReadInt32();
+				competitions = new Hashtable(count);
+				for (i=0; i<count; i++) {
 					CompetitionName cn = new CompetitionName( r, r.BaseStream.Position );
 					competitions.Add(cn.id, cn);	
 				}
 				// Four bytes come between the competitions and the six-byte records; they must be
 				// skipped to reach that count.
 				r.ReadBytes(4);
-				x = r.ReadInt32();
-				unknown = new ArrayList(x);
-				for (i=0; i<x; i++) {
+				count = r.ReadInt32();
+				unknown = new ArrayList(count);
+				for (i=0; i<count; i++) {
 					Unknown u = new Unknown( r, r.BaseStream.Position );
 					unknown.Add(u);	
 				}
-				x = r.ReadInt32();
-				media = new Hashtable(x);
-				for (i=0; i<x; i++) {
+				count = r.ReadInt32();
+				media = new Hashtable(count);
+				for (i=0; i<count; i++) {
 					MediaName cn = new MediaName( r, r.BaseStream.Position );
 					media.Add(cn.id, cn);	
 				}

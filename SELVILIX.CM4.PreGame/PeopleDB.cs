@@ -261,8 +261,8 @@ namespace SELVILIX.CM4.PreGame
             a = r.ReadBytes(32);
             // The flag byte only signals whether a1 follows. Any value other than 1 means a1 is
             // absent. Write restores this as 1 when a1 is set and 0 otherwise.
-            byte b = r.ReadByte();
-            if (b == 1)
+            byte a1_flag = r.ReadByte();
+            if (a1_flag == 1)
             {
                 a1 = r.ReadBytes(16);
             }
@@ -465,7 +465,7 @@ namespace SELVILIX.CM4.PreGame
 
         public byte type;
 
-        private byte test;
+        private byte block_flag;
 
         private byte ar1_flag;
 
@@ -496,7 +496,7 @@ namespace SELVILIX.CM4.PreGame
         public int key;
         public int id;
 
-        private short dlen;
+        private short num_contracts;
 
         private int national_squad_key;
         private int club_squad_key;
@@ -578,10 +578,10 @@ namespace SELVILIX.CM4.PreGame
             city_of_birth_key = r.ReadInt32();
             c = r.ReadBytes(9);
 
-            dlen = r.ReadInt16();
-            contract = new Contract[dlen];
+            num_contracts = r.ReadInt16();
+            contract = new Contract[num_contracts];
 
-            for (int i = 0; i < dlen; i++)
+            for (int i = 0; i < num_contracts; i++)
             {
                 contract[i] = new Contract(_pre_game_data);
                 contract[i].Load(r);
@@ -598,16 +598,16 @@ namespace SELVILIX.CM4.PreGame
                     ar1[i] = r.ReadInt64();
             }
 
-            test = r.ReadByte();
-            if (test == 1)
+            block_flag = r.ReadByte();
+            if (block_flag == 1)
                 f = r.ReadBytes(8);
 
-            test = r.ReadByte();
-            if (test == 1)
+            block_flag = r.ReadByte();
+            if (block_flag == 1)
                 g = r.ReadBytes(8);
 
-            test = r.ReadByte();
-            if (test == 1)
+            block_flag = r.ReadByte();
+            if (block_flag == 1)
                 h = r.ReadBytes(9);
 
             key = r.ReadInt32();

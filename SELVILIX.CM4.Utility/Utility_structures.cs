@@ -23,11 +23,11 @@ namespace SELVILIX.CM4.Utility
 			Background = new CM4Colour();
 			Trim = new CM4Colour();
 		}
-		public CM4ClubColours(CM4Colour fg, CM4Colour bg, CM4Colour u)
+		public CM4ClubColours(CM4Colour fg, CM4Colour bg, CM4Colour trim)
 		{
 			Foreground = fg;
 			Background = bg;
-			Trim = u;
+			Trim = trim;
 		}
 	}
 	/// <summary>
